@@ -9,6 +9,9 @@ namespace Orchid.Notifications.Tests
     public class ResourceTests
     {
         [Theory]
+        [InlineData(typeof(DynamoBase))]
+        [InlineData(typeof(DynamoExtensible))]
+        [InlineData(typeof(OrchidBase))]
         [InlineData(typeof(OrchidExtensible))]
         public void EveryPropertyReturnsItsText(Type resourceClass)
         {
@@ -20,6 +23,13 @@ namespace Orchid.Notifications.Tests
                 var text = (string)property.GetValue(null);
                 Assert.False(string.IsNullOrEmpty(text), resourceClass.Name + "." + property.Name + " has no text");
             }
+        }
+
+        [Fact]
+        public void NamedMessagesPutTheNameWhereTheirPlaceholderIs()
+        {
+            Assert.Contains("Level 1", string.Format(OrchidBase.ElementNotFoundNamed, "Level 1"));
+            Assert.Contains("Wall 1", string.Format(OrchidBase.ElementTypeNotFoundNamed, "Wall 1"));
         }
 
         [Fact]
